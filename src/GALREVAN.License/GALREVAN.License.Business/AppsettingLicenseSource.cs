@@ -16,6 +16,6 @@ public class AppsettingLicenseSource : ILicenseSource
 
     public virtual Task<string?> GetLicense(Guid applicationId)
     {
-        return Task.FromResult(_configuration.GetValue<string>(nameof(License)));
+        return Task.FromResult(_configuration.GetValue<string>("License"));
     }
 }
